@@ -1,0 +1,17 @@
+using System;
+
+namespace LansaLin.IModule.Annotations
+{
+  [Flags]
+  public enum ImplicitUseKindFlags
+  {
+    /// <summary>
+    /// Sum 7 leaves out InstantiatedNoFixedConstructorSignature, the 8 bit.
+    /// </summary>
+    Default = Access | Assign | InstantiatedWithFixedConstructorSignature, // = 7.
+    Access = 1,
+    Assign = 2,
+    InstantiatedWithFixedConstructorSignature = 4,
+    InstantiatedNoFixedConstructorSignature = 8,
+  }
+}
