@@ -613,13 +613,7 @@ namespace LansaLin.IModule
         SdkPlayRestart,
 
         /// <summary>
-        /// Members carry no explicit values, so each member's number is its position in the list.
-        /// This one sits one above SdkPlayRestart and one below SdkNetRestart. Inserting, removing
-        /// or reordering any member before it shifts its value and the value of every member after
-        /// it. That matters wherever a token is stored, logged or compared as an integer rather
-        /// than by name. Adding members at the end keeps existing values unchanged. A sender and
-        /// its recipients must name the same member, because enum values are equal only to
-        /// themselves. Members with similar names are separate tokens.
+        /// PLAYSDK历史回放重连
         /// </summary>
         SdkPlayHistoyRestart,
 
