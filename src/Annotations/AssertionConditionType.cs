@@ -1,8 +1,5 @@
 namespace LansaLin.IModule.Annotations
 {
-  /// <summary>
-  /// Values are implicit ordinals 0 to 3, so reordering changes them.
-  /// </summary>
   public enum AssertionConditionType
   {
     IS_TRUE,

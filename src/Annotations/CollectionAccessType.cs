@@ -8,9 +8,6 @@ namespace LansaLin.IModule.Annotations
     None = 0,
     Read = 1,
     ModifyExistingContent = 2,
-    /// <summary>
-    /// 6 is 2 plus 4, so it always includes ModifyExistingContent.
-    /// </summary>
     UpdatedContent = 6,
   }
 }

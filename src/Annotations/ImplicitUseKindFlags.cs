@@ -5,9 +5,6 @@ namespace LansaLin.IModule.Annotations
   [Flags]
   public enum ImplicitUseKindFlags
   {
-    /// <summary>
-    /// Sum 7 leaves out InstantiatedNoFixedConstructorSignature, the 8 bit.
-    /// </summary>
     Default = Access | Assign | InstantiatedWithFixedConstructorSignature, // = 7.
     Access = 1,
     Assign = 2,
